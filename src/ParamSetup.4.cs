@@ -349,6 +349,15 @@ namespace ElsaTia
             ShowIndex(dataGridView1);
         }
 
+        /// <summary>
+        /// Mono's grid raises UserAddedRow, not RowsAdded, for a row the user types in, so every
+        /// grid renumbers its rows here too.
+        /// </summary>
+        private void dataGridView_UserAddedRow(object sender, DataGridViewRowEventArgs e)
+        {
+            ShowIndex((DataGridView)sender);
+        }
+
         private void dataGridView1_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
 
