@@ -602,8 +602,8 @@ namespace ElsaTia
             this.cbx_trigmode0.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbx_trigmode0.FormattingEnabled = true;
             this.cbx_trigmode0.Items.AddRange(new object[] {
-            "GPIO",
-            "Pulse"});
+            "GPIO输出",
+            "Pulse输出"});
             this.cbx_trigmode0.Location = new System.Drawing.Point(85, 28);
             this.cbx_trigmode0.Name = "cbx_trigmode0";
             this.cbx_trigmode0.Size = new System.Drawing.Size(95, 20);
@@ -805,8 +805,8 @@ namespace ElsaTia
             this.cbx_trigmode1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbx_trigmode1.FormattingEnabled = true;
             this.cbx_trigmode1.Items.AddRange(new object[] {
-            "GPIO",
-            "Pulse"});
+            "GPIO输出",
+            "Pulse输出"});
             this.cbx_trigmode1.Location = new System.Drawing.Point(85, 28);
             this.cbx_trigmode1.Name = "cbx_trigmode1";
             this.cbx_trigmode1.Size = new System.Drawing.Size(95, 20);
@@ -1008,8 +1008,8 @@ namespace ElsaTia
             this.cbx_trigmode2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbx_trigmode2.FormattingEnabled = true;
             this.cbx_trigmode2.Items.AddRange(new object[] {
-            "GPIO",
-            "Pulse"});
+            "GPIO输出",
+            "Pulse输出"});
             this.cbx_trigmode2.Location = new System.Drawing.Point(85, 28);
             this.cbx_trigmode2.Name = "cbx_trigmode2";
             this.cbx_trigmode2.Size = new System.Drawing.Size(95, 20);
@@ -1211,8 +1211,8 @@ namespace ElsaTia
             this.cbx_trigmode3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbx_trigmode3.FormattingEnabled = true;
             this.cbx_trigmode3.Items.AddRange(new object[] {
-            "GPIO",
-            "Pulse"});
+            "GPIO输出",
+            "Pulse输出"});
             this.cbx_trigmode3.Location = new System.Drawing.Point(85, 28);
             this.cbx_trigmode3.Name = "cbx_trigmode3";
             this.cbx_trigmode3.Size = new System.Drawing.Size(95, 20);
