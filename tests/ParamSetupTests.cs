@@ -10,11 +10,6 @@ namespace ElsaTia.Tests
 {
     public class ParamSetupTests
     {
-        private static T C<T>(Form f, string name) where T : Control
-        {
-            return Ui.Get<T>(f, name);
-        }
-
         private static string[] Points(DataGridView grid)
         {
             return grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells[0].Value)).ToArray();
@@ -44,20 +39,20 @@ namespace ElsaTia.Tests
             using (Form f = Ui.Show("ParamSetup", slave))
             {
                 Assert.Equal("Slave 10 参数设置", f.Text);
-                Assert.Equal(new[] { 1, 1, 1 }, new[] { "Cbx_EncoderType0", "Cbx_EncoderDir0", "Cbx_EncoderEnable0" }.Select(n => C<ComboBox>(f, n).SelectedIndex));
-                Assert.Equal(new[] { 2, 0, 1 }, new[] { "Cbx_EncoderType3", "Cbx_EncoderDir3", "Cbx_EncoderEnable3" }.Select(n => C<ComboBox>(f, n).SelectedIndex));
-                Assert.Equal(-1, C<ComboBox>(f, "Cbx_EncoderType1").SelectedIndex);
-                Assert.Equal(new[] { 0, 1 }, new[] { "cbx_trigmode0", "cbx_trigmode1" }.Select(n => C<ComboBox>(f, n).SelectedIndex));
-                Assert.Equal(new[] { "LP00", "LP02", "LP09" }, Enumerable.Range(0, 10).Select(i => "LP0" + i).Where(n => C<CheckBox>(f, n).Checked));
-                Assert.Equal(new[] { "TP01", "TP02" }, Enumerable.Range(0, 4).Select(i => "TP0" + i).Where(n => C<CheckBox>(f, n).Checked));
-                Assert.Equal(1, C<ComboBox>(f, "Cbx_TrigPolarity0").SelectedIndex);
-                Assert.Equal(new[] { false, false, false, true }, Enumerable.Range(0, 4).Select(i => C<CheckBox>(f, "Cbx_2d" + i).Checked));
-                Assert.Equal(250, C<NumericUpDown>(f, "Num_PulseWidth2").Value);
-                Assert.Equal(2, C<NumericUpDown>(f, "Num_LineBingEnc0").Value);
-                Assert.Equal(new decimal[] { -2000, 5000, 100 }, new[] { "Num_LineTrigStartPos9", "Num_LineTrigEndPos9", "Num_LineTrigInterval9" }.Select(n => C<NumericUpDown>(f, n).Value));
-                Assert.Equal(3, C<NumericUpDown>(f, "Num_PreCmpEnc2").Value);
-                Assert.Equal(new[] { "10", "-20", "30" }, Points(C<DataGridView>(f, "dataGridView4")));
-                Assert.Empty(Points(C<DataGridView>(f, "dataGridView1")));
+                Assert.Equal(new[] { 1, 1, 1 }, new[] { "Cbx_EncoderType0", "Cbx_EncoderDir0", "Cbx_EncoderEnable0" }.Select(n => Ui.Get<ComboBox>(f, n).SelectedIndex));
+                Assert.Equal(new[] { 2, 0, 1 }, new[] { "Cbx_EncoderType3", "Cbx_EncoderDir3", "Cbx_EncoderEnable3" }.Select(n => Ui.Get<ComboBox>(f, n).SelectedIndex));
+                Assert.Equal(-1, Ui.Get<ComboBox>(f, "Cbx_EncoderType1").SelectedIndex);
+                Assert.Equal(new[] { 0, 1 }, new[] { "cbx_trigmode0", "cbx_trigmode1" }.Select(n => Ui.Get<ComboBox>(f, n).SelectedIndex));
+                Assert.Equal(new[] { "LP00", "LP02", "LP09" }, Enumerable.Range(0, 10).Select(i => "LP0" + i).Where(n => Ui.Get<CheckBox>(f, n).Checked));
+                Assert.Equal(new[] { "TP01", "TP02" }, Enumerable.Range(0, 4).Select(i => "TP0" + i).Where(n => Ui.Get<CheckBox>(f, n).Checked));
+                Assert.Equal(1, Ui.Get<ComboBox>(f, "Cbx_TrigPolarity0").SelectedIndex);
+                Assert.Equal(new[] { false, false, false, true }, Enumerable.Range(0, 4).Select(i => Ui.Get<CheckBox>(f, "Cbx_2d" + i).Checked));
+                Assert.Equal(250, Ui.Get<NumericUpDown>(f, "Num_PulseWidth2").Value);
+                Assert.Equal(2, Ui.Get<NumericUpDown>(f, "Num_LineBingEnc0").Value);
+                Assert.Equal(new decimal[] { -2000, 5000, 100 }, new[] { "Num_LineTrigStartPos9", "Num_LineTrigEndPos9", "Num_LineTrigInterval9" }.Select(n => Ui.Get<NumericUpDown>(f, n).Value));
+                Assert.Equal(3, Ui.Get<NumericUpDown>(f, "Num_PreCmpEnc2").Value);
+                Assert.Equal(new[] { "10", "-20", "30" }, Points(Ui.Get<DataGridView>(f, "dataGridView4")));
+                Assert.Empty(Points(Ui.Get<DataGridView>(f, "dataGridView1")));
             }
         }
 
@@ -67,28 +62,28 @@ namespace ElsaTia.Tests
             const int slave = 11;
             using (Form f = Ui.Show("ParamSetup", slave))
             {
-                C<ComboBox>(f, "Cbx_EncoderType1").SelectedIndex = 2;
-                C<ComboBox>(f, "Cbx_EncoderDir1").SelectedIndex = 1;
-                C<ComboBox>(f, "Cbx_EncoderEnable1").SelectedIndex = 1;
-                C<ComboBox>(f, "Cbx_EncoderType2").SelectedIndex = 0;
-                C<ComboBox>(f, "cbx_trigmode2").SelectedIndex = 1;
-                C<CheckBox>(f, "LP13").Checked = true;
-                C<CheckBox>(f, "LP19").Checked = true;
-                C<CheckBox>(f, "TP12").Checked = true;
-                C<ComboBox>(f, "Cbx_TrigPolarity1").SelectedIndex = 1;
-                C<CheckBox>(f, "Cbx_2d2").Checked = true;
-                C<NumericUpDown>(f, "Num_PulseWidth3").Value = 500;
-                C<NumericUpDown>(f, "Num_LineBingEnc4").Value = 2;
-                C<NumericUpDown>(f, "Num_LineTrigStartPos4").Value = -300;
-                C<NumericUpDown>(f, "Num_LineTrigEndPos4").Value = 900;
-                C<NumericUpDown>(f, "Num_LineTrigInterval4").Value = 30;
-                C<NumericUpDown>(f, "Num_LineTrigEndPos8").Value = 77;
-                C<NumericUpDown>(f, "Num_PreCmpEnc1").Value = 2;
-                C<ComboBox>(f, "Cbx_PreCmpDir1").SelectedIndex = 1;
-                DataGridView grid = C<DataGridView>(f, "dataGridView2");
+                Ui.Get<ComboBox>(f, "Cbx_EncoderType1").SelectedIndex = 2;
+                Ui.Get<ComboBox>(f, "Cbx_EncoderDir1").SelectedIndex = 1;
+                Ui.Get<ComboBox>(f, "Cbx_EncoderEnable1").SelectedIndex = 1;
+                Ui.Get<ComboBox>(f, "Cbx_EncoderType2").SelectedIndex = 0;
+                Ui.Get<ComboBox>(f, "cbx_trigmode2").SelectedIndex = 1;
+                Ui.Get<CheckBox>(f, "LP13").Checked = true;
+                Ui.Get<CheckBox>(f, "LP19").Checked = true;
+                Ui.Get<CheckBox>(f, "TP12").Checked = true;
+                Ui.Get<ComboBox>(f, "Cbx_TrigPolarity1").SelectedIndex = 1;
+                Ui.Get<CheckBox>(f, "Cbx_2d2").Checked = true;
+                Ui.Get<NumericUpDown>(f, "Num_PulseWidth3").Value = 500;
+                Ui.Get<NumericUpDown>(f, "Num_LineBingEnc4").Value = 2;
+                Ui.Get<NumericUpDown>(f, "Num_LineTrigStartPos4").Value = -300;
+                Ui.Get<NumericUpDown>(f, "Num_LineTrigEndPos4").Value = 900;
+                Ui.Get<NumericUpDown>(f, "Num_LineTrigInterval4").Value = 30;
+                Ui.Get<NumericUpDown>(f, "Num_LineTrigEndPos8").Value = 77;
+                Ui.Get<NumericUpDown>(f, "Num_PreCmpEnc1").Value = 2;
+                Ui.Get<ComboBox>(f, "Cbx_PreCmpDir1").SelectedIndex = 1;
+                DataGridView grid = Ui.Get<DataGridView>(f, "dataGridView2");
                 grid.Rows.Add("100");
                 grid.Rows.Add("-200");
-                C<Button>(f, "button3").PerformClick();
+                Ui.Get<Button>(f, "button3").PerformClick();
 
                 int type = 0, dir = 0, enable = 0, mode = 0, pol = 0, width = 0, enc = 0, start = 0, end = 0, interval = 0, enb = 0, count = 0;
                 uint lp = 0, tp = 0;
@@ -123,9 +118,9 @@ namespace ElsaTia.Tests
                 Assert.Equal(-300, GlobalVar.LineCmpStartPos4[0]);
                 Assert.Equal(1, GlobalVar.TrigMode2[0]);
 
-                Assert.Equal(2, C<ComboBox>(f, "Cbx_EncoderType1").SelectedIndex);
-                Assert.True(C<CheckBox>(f, "LP19").Checked);
-                Assert.Equal(-300, C<NumericUpDown>(f, "Num_LineTrigStartPos4").Value);
+                Assert.Equal(2, Ui.Get<ComboBox>(f, "Cbx_EncoderType1").SelectedIndex);
+                Assert.True(Ui.Get<CheckBox>(f, "LP19").Checked);
+                Assert.Equal(-300, Ui.Get<NumericUpDown>(f, "Num_LineTrigStartPos4").Value);
                 Assert.Equal(new[] { "100", "-200" }, Points(grid));
             }
         }
@@ -138,13 +133,13 @@ namespace ElsaTia.Tests
             {
                 GlobalVar.SlaveAlias[0] = 99;
                 GlobalVar.EncoderType0[0] = 0;
-                C<ComboBox>(f, "Cbx_EncoderType0").SelectedIndex = 2;
+                Ui.Get<ComboBox>(f, "Cbx_EncoderType0").SelectedIndex = 2;
                 int dialogs = 0;
                 var timer = new Timer { Interval = 50 };
                 timer.Tick += (s, e) => dialogs = Math.Max(dialogs, Application.OpenForms.Count - 1);
                 timer.Start();
                 Ui.XdotoolLater(1, "key Return");
-                C<Button>(f, "button3").PerformClick();
+                Ui.Get<Button>(f, "button3").PerformClick();
                 timer.Dispose();
 
                 Assert.Equal(1, dialogs);
@@ -164,7 +159,7 @@ namespace ElsaTia.Tests
         private static void Save(Form f, params string[] xdotool)
         {
             Ui.XdotoolLater(1.5, xdotool);
-            C<Button>(f, "button2").PerformClick();
+            Ui.Get<Button>(f, "button2").PerformClick();
             Ui.Pump(200);
         }
 
@@ -175,12 +170,12 @@ namespace ElsaTia.Tests
             string path = Path.Combine(Path.GetTempPath(), "elsatia-save-" + Guid.NewGuid().ToString("N") + ".ini");
             using (Form f = Ui.Show("ParamSetup", slave))
             {
-                C<ComboBox>(f, "Cbx_EncoderDir2").SelectedIndex = 1;
-                C<ComboBox>(f, "Cbx_EncoderType0").SelectedIndex = 1;
-                C<CheckBox>(f, "LP05").Checked = true;
-                C<NumericUpDown>(f, "Num_LineTrigEndPos7").Value = 4444;
-                C<DataGridView>(f, "dataGridView3").Rows.Add("5");
-                C<DataGridView>(f, "dataGridView3").Rows.Add("6");
+                Ui.Get<ComboBox>(f, "Cbx_EncoderDir2").SelectedIndex = 1;
+                Ui.Get<ComboBox>(f, "Cbx_EncoderType0").SelectedIndex = 1;
+                Ui.Get<CheckBox>(f, "LP05").Checked = true;
+                Ui.Get<NumericUpDown>(f, "Num_LineTrigEndPos7").Value = 4444;
+                Ui.Get<DataGridView>(f, "dataGridView3").Rows.Add("5");
+                Ui.Get<DataGridView>(f, "dataGridView3").Rows.Add("6");
                 Save(f, "type --delay 20 " + path, "key Return");
 
                 string[] lines = File.ReadAllLines(path);
@@ -194,7 +189,7 @@ namespace ElsaTia.Tests
                 Assert.Equal(new[] { "2", "5", "6" }, new[] { "PreCmpPointCnt2", "PreCmpPoint2_0", "PreCmpPoint2_1" }.Select(k => station[k]));
                 Assert.Equal("0", station["PreCmpPointCnt0"]);
 
-                C<NumericUpDown>(f, "Num_LineTrigEndPos7").Value = 5555;
+                Ui.Get<NumericUpDown>(f, "Num_LineTrigEndPos7").Value = 5555;
                 Save(f, "type --delay 20 " + path, "key Return", "key Return");
                 string[] again = File.ReadAllLines(path);
                 Assert.Equal(lines.Length, again.Length);
@@ -220,9 +215,9 @@ namespace ElsaTia.Tests
         {
             using (Form f = Ui.Show("ParamSetup", 13))
             {
-                C<TabControl>(f, "tabControl1").SelectedIndex = 3;
+                Ui.Get<TabControl>(f, "tabControl1").SelectedIndex = 3;
                 Ui.Pump(200);
-                DataGridView grid = C<DataGridView>(f, "dataGridView1");
+                DataGridView grid = Ui.Get<DataGridView>(f, "dataGridView1");
                 Ui.Click(grid, grid.GetCellDisplayRectangle(0, 0, false));
                 Ui.Xdotool("type --delay 50 1a2");
                 Ui.Xdotool("key Return");
