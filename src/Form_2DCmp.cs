@@ -34,9 +34,6 @@ namespace ElsaTia
             lctdevice.MiniEcatLib.Mb_E4O4TrigOut_SetOutMode(SlaveNo, 1);
 
             lctdevice.MiniEcatLib.Mb_E4O42DCmp_SetCompareSource(SlaveNo, (uint)Num_2dXsource.Value, (uint)Num_2dYsource.Value);
-            // A decimal-to-uint cast throws OverflowException on a negative value, and these
-            // controls go down to -1 and -999999999. A negative source or window ends the handler
-            // here, before the window or the points are sent.
             lctdevice.MiniEcatLib.Mb_E4O42DCmp_SetTrigRegionWindow(SlaveNo, (uint)(Num_2DWINDOW.Value));
 
             int[] XPOINT = new int[12];
@@ -929,11 +926,6 @@ namespace ElsaTia
             0,
             0,
             0});
-            this.Num_2DWINDOW.Minimum = new decimal(new int[] {
-            999999999,
-            0,
-            0,
-            -2147483648});
             this.Num_2DWINDOW.Name = "Num_2DWINDOW";
             this.Num_2DWINDOW.Size = new System.Drawing.Size(81, 23);
             this.Num_2DWINDOW.TabIndex = 38;
@@ -1229,11 +1221,6 @@ namespace ElsaTia
             0,
             0,
             0});
-            this.Num_2dYsource.Minimum = new decimal(new int[] {
-            1,
-            0,
-            0,
-            -2147483648});
             this.Num_2dYsource.Name = "Num_2dYsource";
             this.Num_2dYsource.Size = new System.Drawing.Size(61, 23);
             this.Num_2dYsource.TabIndex = 18;
@@ -1260,11 +1247,6 @@ namespace ElsaTia
             0,
             0,
             0});
-            this.Num_2dXsource.Minimum = new decimal(new int[] {
-            1,
-            0,
-            0,
-            -2147483648});
             this.Num_2dXsource.Name = "Num_2dXsource";
             this.Num_2dXsource.Size = new System.Drawing.Size(61, 23);
             this.Num_2dXsource.TabIndex = 16;

@@ -45,6 +45,24 @@ namespace ElsaTia.Tests
         }
 
         [Fact]
+        public void Set_AtTheLowestSourcesAndWindowTheBoxesOffer_StillSendsTheWindowAndThePoints()
+        {
+            using (Form f = Ui.Show("Form_2DCmp", 32))
+            {
+                foreach (string name in new[] { "Num_2dXsource", "Num_2dYsource", "Num_2DWINDOW" })
+                {
+                    NumericUpDown box = Ui.Get<NumericUpDown>(f, name);
+                    box.Value = box.Minimum;
+                }
+                Ui.Get<Button>(f, "button22").PerformClick();
+                Assert.Equal(new[] { 0 }, Ui.Stored("2DWindow", 32, 0));
+                uint xCount = 0, yCount = 0;
+                MiniEcatLib.Mb_E4O42DCmp_GetTrigFifoCnt(32, ref xCount, ref yCount);
+                Assert.Equal(new[] { 12u, 12u }, new[] { xCount, yCount });
+            }
+        }
+
+        [Fact]
         public void StartAndStop_TheTimerShowsFifoCountsFallingAndEachLatchedPointInTurn()
         {
             using (Form f = ShowAndSet(31))
