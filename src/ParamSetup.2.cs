@@ -283,8 +283,8 @@ namespace ElsaTia
                         for (int i = 0; i < PreCmpCount0 - 1; i++)
                         {
                             // Convert.ToInt32 turns an empty (null) cell into 0. A cell holding
-                            // non-numeric text throws, which ends the save partway through and
-                            // leaves the keys already written in the file.
+                            // non-numeric text never gets here: button2_Click checks the points
+                            // with PointsReadable before the dialog opens.
                             int itemp = Convert.ToInt32(this.dataGridView1.Rows[i].Cells[0].Value);
                             RWIni.Write("E4O4 Slave " + GlobalVar.SlaveNo, "PreCmpPoint0_" + i, itemp.ToString(), pathName);
                         }

@@ -17,6 +17,8 @@ namespace ElsaTia
         /// </summary>
         private void button3_Click(object sender, EventArgs e)
         {
+            if (!PointsReadable())
+                return;
             // -1 means not found. If two slaves share the alias, the loop stops at the first
             // match.
             int looptemp = -1;
@@ -213,10 +215,8 @@ namespace ElsaTia
                     pretrigpoint = new int[pointnum - 1];
                     for (int j = 0; j < pointnum - 1; j++)
                     {
-                        // A null cell gives 0 here. Text that Convert.ToInt32 cannot parse throws
-                        // a FormatException, for example "1.5" or a lone "-", both of which the
-                        // key filter lets through. Nothing here catches that exception, so any
-                        // later pre-compare channel would not be written.
+                        // A null cell gives 0 here. PointsReadable has already turned away text
+                        // that Convert.ToInt32 cannot parse, before anything was written.
                         pretrigpoint[j] = Convert.ToInt32(dataGridView1.Rows[j].Cells[0].Value);
                     }
                     // The array is allocated with exactly pointnum - 1 elements, so passing ref
@@ -356,6 +356,30 @@ namespace ElsaTia
         private void dataGridView_UserAddedRow(object sender, DataGridViewRowEventArgs e)
         {
             ShowIndex((DataGridView)sender);
+        }
+
+        /// <summary>
+        /// Write and Save read each point with Convert.ToInt32, which takes an empty (null) cell
+        /// as 0 but throws on text that is not a whole number, such as "1.5" or a lone "-" that
+        /// the key filter lets through. This names the first such cell and returns false.
+        /// </summary>
+        private bool PointsReadable()
+        {
+            DataGridView[] grids = { dataGridView1, dataGridView2, dataGridView3, dataGridView4 };
+            for (int c = 0; c < grids.Length; c++)
+            {
+                for (int j = 0; j < grids[c].RowCount - 1; j++)
+                {
+                    object value = grids[c].Rows[j].Cells[0].Value;
+                    int point;
+                    if (value != null && !int.TryParse(value.ToString(), out point))
+                    {
+                        MessageBox.Show("预比较" + c + "第" + j + "行的触发点位不是整数！");
+                        return false;
+                    }
+                }
+            }
+            return true;
         }
 
         private void dataGridView1_CellContentClick(object sender, DataGridViewCellEventArgs e)

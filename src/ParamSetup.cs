@@ -337,9 +337,11 @@ namespace ElsaTia
         private void button2_Click(object sender, EventArgs e)
         {
 
-            // This handler checks no values before saving; it hands the current control contents
-            // straight to SaveIniFile.
-            SaveIniFile();
+            // Only the point tables are checked before saving, as a point that is not a whole
+            // number would end the save partway through the file; the rest goes to SaveIniFile as
+            // the controls hold it.
+            if (PointsReadable())
+                SaveIniFile();
         }
     }
 }

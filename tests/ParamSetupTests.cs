@@ -150,6 +150,30 @@ namespace ElsaTia.Tests
             }
         }
 
+        [Fact]
+        public void WriteAndSave_WithAPointThatIsNotAWholeNumber_ShowTheMessageAndWriteNothing()
+        {
+            const int slave = 15;
+            string defaultFile = Path.Combine(Application.StartupPath, "E4O4配置文件.INI");
+            using (Form f = Ui.Show("ParamSetup", slave))
+            {
+                Ui.Get<ComboBox>(f, "Cbx_EncoderType0").SelectedIndex = 2;
+                DataGridView grid = Ui.Get<DataGridView>(f, "dataGridView3");
+                grid.Rows.Add("7");
+                grid.Rows.Add("1.5");
+                Ui.XdotoolLater(1, "key Return");
+                Ui.Get<Button>(f, "button3").PerformClick();
+                int type = 0, dir = 0, enable = 0;
+                MiniEcatLib.Mb_E4O4Encoder_GetParam(slave, 0, ref type, ref dir, ref enable);
+                Assert.Equal(0, type);
+                Assert.Equal(new[] { "7", "1.5" }, Points(grid));
+
+                grid.Rows[1].Cells[0].Value = "-";
+                Save(f, "key Return");
+                Assert.False(File.Exists(defaultFile));
+            }
+        }
+
         private static Dictionary<string, string> Section(string[] lines, string name)
         {
             return lines.SkipWhile(l => l != "[" + name + "]").Skip(1).TakeWhile(l => !l.StartsWith("["))
