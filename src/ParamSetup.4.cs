@@ -296,10 +296,10 @@ namespace ElsaTia
         private void dataGridView1_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
             // This cast throws InvalidCastException if a column's editing control is not a
-            // TextBox. The grid reuses its editing TextBox, so every edit adds one more KeyPress
-            // subscription. The handler only sets Handled from the key itself, so repeated calls
-            // give the same result.
+            // TextBox. The grid reuses its editing TextBox, so the filter is taken off before it
+            // is added, leaving one KeyPress subscription however many edits there are.
             TextBox t = (TextBox)e.Control;//不在按键事件中的时候用e.Control  
+            t.KeyPress -= new KeyPressEventHandler(TextBoxDec_KeyPress);
             t.KeyPress += new KeyPressEventHandler(TextBoxDec_KeyPress);//添加文件按键事件处理  
         }
 
@@ -421,18 +421,21 @@ namespace ElsaTia
         private void dataGridView2_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
             TextBox t = (TextBox)e.Control;//不在按键事件中的时候用e.Control  
+            t.KeyPress -= new KeyPressEventHandler(TextBoxDec_KeyPress);
             t.KeyPress += new KeyPressEventHandler(TextBoxDec_KeyPress);//添加文件按键事件处理  
         }
 
         private void dataGridView3_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
             TextBox t = (TextBox)e.Control;//不在按键事件中的时候用e.Control  
+            t.KeyPress -= new KeyPressEventHandler(TextBoxDec_KeyPress);
             t.KeyPress += new KeyPressEventHandler(TextBoxDec_KeyPress);//添加文件按键事件处理  
         }
 
         private void dataGridView4_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
             TextBox t = (TextBox)e.Control;//不在按键事件中的时候用e.Control  
+            t.KeyPress -= new KeyPressEventHandler(TextBoxDec_KeyPress);
             t.KeyPress += new KeyPressEventHandler(TextBoxDec_KeyPress);//添加文件按键事件处理  
         }
 
