@@ -174,56 +174,61 @@ namespace ElsaTia
             while (true)
             {
                 Thread.Sleep(100);
-                // The cast assumes panel_all holds only Panels; any other control type added here
-                // would throw InvalidCastException.
-                foreach (Panel Pa in panel_all.Controls)
+                // The labels belong to the form's thread, so the refresh runs there; Invoke waits
+                // for it, so one pass ends before the next sleep.
+                Invoke((MethodInvoker)delegate
                 {
-                    if (Pa.Name == "panel_do")
+                    // The cast assumes panel_all holds only Panels; any other control type added here
+                    // would throw InvalidCastException.
+                    foreach (Panel Pa in panel_all.Controls)
                     {
-                        uint data2 = 0;
-                        lctdevice.MiniEcatLib.Mb_DigitalIO_GetPortOutput(SlaveNo, ref data2);
-                        foreach (Label Lab in Pa.Controls)
+                        if (Pa.Name == "panel_do")
                         {
-                            if (Lab.Name == "DoLab_")
+                            uint data2 = 0;
+                            lctdevice.MiniEcatLib.Mb_DigitalIO_GetPortOutput(SlaveNo, ref data2);
+                            foreach (Label Lab in Pa.Controls)
                             {
-                                int tag = Convert.ToInt32(Lab.Tag);
-                                // Bit n of the port word is channel n: a word of 0x05 lights
-                                // channels 0 and 2, labels "1" and "3". Tags stay within 0 to 31,
-                                // so each one selects a single bit of the 32-bit word.
-                                uint a = (data2 >> tag) & 1;
-                                if (a == 1)
+                                if (Lab.Name == "DoLab_")
                                 {
-                                    Lab.BackColor = Color.YellowGreen;
+                                    int tag = Convert.ToInt32(Lab.Tag);
+                                    // Bit n of the port word is channel n: a word of 0x05 lights
+                                    // channels 0 and 2, labels "1" and "3". Tags stay within 0 to 31,
+                                    // so each one selects a single bit of the 32-bit word.
+                                    uint a = (data2 >> tag) & 1;
+                                    if (a == 1)
+                                    {
+                                        Lab.BackColor = Color.YellowGreen;
+                                    }
+                                    else
+                                    {
+                                        Lab.BackColor = Color.Gray;
+                                    }
                                 }
-                                else
+                            }
+                        }
+                        if (Pa.Name=="panel_di")
+                        {
+                            uint data1 = 0;
+                             lctdevice.MiniEcatLib.Mb_DigitalIO_GetPortInput(SlaveNo, ref data1);
+                            foreach (Label Lab in Pa.Controls)
+                            {
+                                if (Lab.Name == "DiLab_")
                                 {
-                                    Lab.BackColor = Color.Gray;
+                                    int tag = Convert.ToInt32(Lab.Tag);
+                                    uint a = (data1 >> tag) & 1;
+                                    if (a == 1)
+                                    {
+                                        Lab.BackColor = Color.YellowGreen;
+                                    }
+                                    else
+                                    {
+                                        Lab.BackColor = Color.Gray;
+                                    }
                                 }
                             }
                         }
                     }
-                    if (Pa.Name=="panel_di")
-                    {
-                        uint data1 = 0;
-                         lctdevice.MiniEcatLib.Mb_DigitalIO_GetPortInput(SlaveNo, ref data1);
-                        foreach (Label Lab in Pa.Controls)
-                        {
-                            if (Lab.Name == "DiLab_")
-                            {
-                                int tag = Convert.ToInt32(Lab.Tag);
-                                uint a = (data1 >> tag) & 1;
-                                if (a == 1)
-                                {
-                                    Lab.BackColor = Color.YellowGreen;
-                                }
-                                else
-                                {
-                                    Lab.BackColor = Color.Gray;
-                                }
-                            }
-                        }
-                    }
-                }
+                });
             }
         }
         #endregion

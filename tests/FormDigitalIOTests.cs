@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using lctdevice;
 using Xunit;
@@ -33,6 +34,9 @@ namespace ElsaTia.Tests
             using (Form f = Ui.Show("Form_IO16_IN32_OUT32", 2))
             {
                 Label[] outputs = Labels(f, "DoLab_");
+                int formThread = Thread.CurrentThread.ManagedThreadId;
+                bool colouredElsewhere = false;
+                outputs[0].BackColorChanged += (s, e) => colouredElsewhere |= Thread.CurrentThread.ManagedThreadId != formThread;
                 Ui.Click(outputs[0]);
                 Ui.Pump(300);
                 Ui.Click(outputs[3]);
@@ -50,6 +54,7 @@ namespace ElsaTia.Tests
                 Ui.Click(outputs[0]);
                 MiniEcatLib.Mb_DigitalIO_GetPortOutput(2, ref word);
                 Assert.Equal(1u << 3, word);
+                Assert.False(colouredElsewhere);
                 f.Close();
             }
         }
