@@ -21,7 +21,7 @@ namespace ElsaTia
             Num_2DYPOINT = new NumericUpDown[] { Num_2dy0, Num_2dy1, Num_2dy2, Num_2dy3, Num_2dy4, Num_2dy5, Num_2dy6, Num_2dy7, Num_2dy8, Num_2dy9, Num_2dy10, Num_2dy11};
         }
 
-        private void Form_TrigOut_Load(object sender, EventArgs e)
+        private void Form_2DCmp_Load(object sender, EventArgs e)
         {
             // The slave number is copied once, at load. A later change to GlobalVar.SlaveNo does
             // not reach this form.
@@ -1287,7 +1287,7 @@ namespace ElsaTia
             this.Margin = new System.Windows.Forms.Padding(4);
             this.Name = "Form_2DCmp";
             this.Text = "Form_TrigOut";
-            this.Load += new System.EventHandler(this.Form_TrigOut_Load);
+            this.Load += new System.EventHandler(this.Form_2DCmp_Load);
             this.groupBox22.ResumeLayout(false);
             this.groupBox26.ResumeLayout(false);
             this.groupBox26.PerformLayout();

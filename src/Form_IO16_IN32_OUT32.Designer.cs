@@ -40,8 +40,8 @@ namespace ElsaTia
             this.Controls.Add(this.panel_all);
             this.Name = "Form_IO16_IN32_OUT32";
             this.Text = "From_DIO";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.From_E1O16DIO_FormClosing);
-            this.Load += new System.EventHandler(this.From_E1O16DIO_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form_IO16_IN32_OUT32_FormClosing);
+            this.Load += new System.EventHandler(this.Form_IO16_IN32_OUT32_Load);
             this.ResumeLayout(false);
         }
         #endregion

@@ -21,7 +21,7 @@ namespace ElsaTia
         Thread Th_Loop = null;
         #endregion
         #region 加载与关闭
-        private void From_E1O16DIO_Load(object sender, EventArgs e)
+        private void Form_IO16_IN32_OUT32_Load(object sender, EventArgs e)
         {
             SlaveNo = GlobalVar.SlaveNo;
             IntPtr s1 = lctdevice.MiniEcatLib.Mb_GetSlaveName(SlaveNo);
@@ -53,7 +53,7 @@ namespace ElsaTia
         /// <summary>
         /// 窗口将要关闭事件
         /// </summary>
-        private void From_E1O16DIO_FormClosing(object sender, FormClosingEventArgs e)
+        private void Form_IO16_IN32_OUT32_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The thread exists only once Load has started it.
             if (Th_Loop != null)
