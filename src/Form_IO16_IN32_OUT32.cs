@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Threading;
@@ -24,23 +23,22 @@ namespace ElsaTia
         private void Form_IO16_IN32_OUT32_Load(object sender, EventArgs e)
         {
             SlaveNo = GlobalVar.SlaveNo;
-            IntPtr s1 = lctdevice.MiniEcatLib.Mb_GetSlaveName(SlaveNo);
-            int s3 = lctdevice.MiniEcatLib.Mb_DigitalIO_Initial(SlaveNo);
+            IntPtr name = lctdevice.MiniEcatLib.Mb_GetSlaveName(SlaveNo);
+            lctdevice.MiniEcatLib.Mb_DigitalIO_Initial(SlaveNo);
 
 
-            IntPtr p = s1;
-            var hello = Marshal.PtrToStringAnsi(p);
+            SlaveName = Marshal.PtrToStringAnsi(name);
             // Each CreateDioLab call clears panel_all first, so when the name matches more than
             // one check, the last matching layout is the one shown.
-            if (hello.Contains("IO16"))
+            if (SlaveName.Contains("IO16"))
             {
                 CreateDioLab(16, 16);
             }
-            if (hello.Contains("OUT32"))
+            if (SlaveName.Contains("OUT32"))
             {
                 CreateDioLab(0, 32);
             }
-            if (hello.Contains("IN32"))
+            if (SlaveName.Contains("IN32"))
             {
                 CreateDioLab(32, 0);
             }
@@ -152,19 +150,16 @@ namespace ElsaTia
         {
             Label Lab = (Label)sender;
             int tag = Convert.ToInt32(Lab.Tag);
-            Stopwatch sw = new Stopwatch();
             // YellowGreen is set only by the refresh loop when the channel's output bit reads 1,
             // so a click toggles the current hardware state. The indicator itself changes on the
             // next refresh, not here.
             if (Lab.BackColor == Color.YellowGreen)
             {
-                sw.Restart();
-                int s2 = lctdevice.MiniEcatLib.Mb_DigitalIO_SetChannelOutput(SlaveNo, tag, 0);
-                sw.Stop();
+                lctdevice.MiniEcatLib.Mb_DigitalIO_SetChannelOutput(SlaveNo, tag, 0);
             }
             else 
             {
-                int s2 = lctdevice.MiniEcatLib.Mb_DigitalIO_SetChannelOutput(SlaveNo, tag, 1);
+                lctdevice.MiniEcatLib.Mb_DigitalIO_SetChannelOutput(SlaveNo, tag, 1);
             }
         }
         #endregion
