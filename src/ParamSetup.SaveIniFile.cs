@@ -307,8 +307,7 @@ namespace ElsaTia
                         // The keys are PreCmpPoint1_0 up to PreCmpPoint1_{count-1}.
                         for (int i = 0; i < PreCmpCount1 - 1; i++)
                         {
-                            // A null cell becomes 0. Non-numeric text throws and stops the save
-                            // partway through.
+                            // A null cell becomes 0, as on axis 0.
                             int itemp = Convert.ToInt32(this.dataGridView2.Rows[i].Cells[0].Value);
                             RWIni.Write("E4O4 Slave " + GlobalVar.SlaveNo, "PreCmpPoint1_" + i, itemp.ToString(), pathName);
                         }
@@ -331,8 +330,7 @@ namespace ElsaTia
                         // The keys are PreCmpPoint2_0 up to PreCmpPoint2_{count-1}.
                         for (int i = 0; i < PreCmpCount2 - 1; i++)
                         {
-                            // A null cell becomes 0. Non-numeric text throws and stops the save
-                            // partway through.
+                            // A null cell becomes 0, as on axis 0.
                             int itemp = Convert.ToInt32(this.dataGridView3.Rows[i].Cells[0].Value);
                             RWIni.Write("E4O4 Slave " + GlobalVar.SlaveNo, "PreCmpPoint2_" + i, itemp.ToString(), pathName);
                         }
@@ -355,8 +353,7 @@ namespace ElsaTia
                         // The keys are PreCmpPoint3_0 up to PreCmpPoint3_{count-1}.
                         for (int i = 0; i < PreCmpCount3 - 1; i++)
                         {
-                            // A null cell becomes 0. Non-numeric text throws and stops the save
-                            // partway through.
+                            // A null cell becomes 0, as on axis 0.
                             int itemp = Convert.ToInt32(this.dataGridView4.Rows[i].Cells[0].Value);
                             RWIni.Write("E4O4 Slave " + GlobalVar.SlaveNo, "PreCmpPoint3_" + i, itemp.ToString(), pathName);
                         }
